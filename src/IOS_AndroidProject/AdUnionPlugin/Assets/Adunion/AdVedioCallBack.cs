@@ -25,8 +25,7 @@ public class AdVedioCallBack : MonoBehaviour
         Debug.Log("+++AdVedioCallBack handleResult: " + result);
         if (!string.IsNullOrEmpty(result))
         {
-            int a = int.Parse(result);
-            if (a == 1)
+            if (int.Parse(result) == 1)
             {
                 Debug.Log("+++AdVedioCallBack");
                 if (callback != null)
