@@ -7,16 +7,16 @@ new GameObject().AddComponent<AdPayCallback>();
 new GameObject().AddComponent<AdVedioCallBack>();
 foreach (String arg in args)
 {
-    String[] a = arg.Split(':', 2);
-    if (a[0] == "pay")
+    String[] parts = arg.Split(':', 2);
+    if (parts[0] == "pay")
     {
         AdPayCallback.Instance.SetCallback();
-        AdPayCallback.Instance.handleResult("0," + a[1] + ",unpaid");
+        AdPayCallback.Instance.handleResult("0," + parts[1] + ",unpaid");
     }
-    else if (a[0] == "video")
+    else if (parts[0] == "video")
     {
         AdVedioCallBack.Instance.SetCallback();
-        AdVedioCallBack.Instance.handleResult(a[1]);
+        AdVedioCallBack.Instance.handleResult(parts[1]);
     }
 }
 Console.WriteLine("Funds: " + Adunion4Unity.Instance.funds);

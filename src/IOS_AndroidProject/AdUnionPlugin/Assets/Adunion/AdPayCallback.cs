@@ -27,12 +27,12 @@ public class AdPayCallback : MonoBehaviour
     {
         Debug.Log("+++AdPayCallback handleResult: " + result);
         if(!string.IsNullOrEmpty(result)){
-            String[] str = result.Split(',');
-            if(str[0].Equals("1")){
-                Debug.Log("+++AdPayCallback payid : " + str[1]);
-                Debug.Log("+++AdPayCallback payStr : " + str[2]);
+            String[] parts = result.Split(',');
+            if(parts[0].Equals("1")){
+                Debug.Log("+++AdPayCallback payid : " + parts[1]);
+                Debug.Log("+++AdPayCallback payStr : " + parts[2]);
                 if(callback!=null){
-                    callback(str[1]);
+                    callback(parts[1]);
                     callback=null;
                 }
             }
